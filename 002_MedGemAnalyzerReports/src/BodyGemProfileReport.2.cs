@@ -7,13 +7,13 @@ namespace MedGemAnalyzer.Reports {
     using DevExpress.XtraReports.UI;
     
     
-    public partial class BodyGemProfileReport : DevExpress.XtraReports.UI.XtraReport {
+    public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport {
         
         /// <summary>
         /// Sets layout only, so every control field must be constructed before this runs.
         /// </summary>
         private void InitializeComponentPart2() {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BodyGemProfileReport));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MedGemProfileReport));
             this.xrTableCell72.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrTableCell72.Name = "xrTableCell72";
             this.xrTableCell72.StylePriority.UseBorders = false;

@@ -4,14 +4,14 @@ using DevExpress.XtraPrinting;
 
 namespace MedGemAnalyzer.Reports;
 
-public partial class BodyGemProfileReport : DevExpress.XtraReports.UI.XtraReport
+public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
 {
     /// <summary>
     /// Cell weights set relative widths; StylePriority false keeps these local settings.
     /// </summary>
     private void InitializeComponentPart3()
     {
-        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MedGemAnalyzer.Reports.BodyGemProfileReport));
+        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MedGemAnalyzer.Reports.MedGemProfileReport));
         this.xr1stRmrInfoTable.Name = "xr1stRmrInfoTable";
         this.xr1stRmrInfoTable.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] { xrTableRow7, xrTableRow8 });
         this.xr1stRmrInfoTable.SizeF = new System.Drawing.SizeF(232F, 55F);
@@ -211,7 +211,7 @@ public partial class BodyGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xr1stItIsAllAbtCalContentRichText.Name = "xr1stItIsAllAbtCalContentRichText";
         this.xr1stItIsAllAbtCalContentRichText.SizeF = new System.Drawing.SizeF(240F, 383F);
         this.xr1stItIsAllAbtCalContentRichText.StylePriority.UseFont = false;
-        this.xr1stItIsAllAbtCalContentRichText.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.BodyGemProfileReport_BeforePrint);
+        this.xr1stItIsAllAbtCalContentRichText.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.MedGemProfileReport_BeforePrint);
         this.xr1stItIsAllAbtCalContentRichText.TextChanged += new EventHandler(PrintingSystem_PageSettingsChanged);
 
         this.xrActivityIsUpToYouRichText.SerializableRtfString = resources.GetString("xrActivityIsUpToYouRichText.SerializableRtfString");

@@ -5,14 +5,14 @@ using DevExpress.XtraReports.UI;
 
 namespace MedGemAnalyzer.Reports
 {
-    public partial class BodyGemProfileReport : DevExpress.XtraReports.UI.XtraReport
+    public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
     {
         /// <summary>
         /// Cell weights set relative widths within each 650-unit-wide table row.
         /// </summary>
         private void InitializeComponentPart4()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BodyGemProfileReport));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MedGemProfileReport));
             this.xrLine9.SizeF = new System.Drawing.SizeF(800F, 8F);
             this.xrLine9.StylePriority.UseBorders = false;
             this.xrLine9.StylePriority.UseBorderWidth = false;

@@ -3,12 +3,12 @@
 namespace MedGemAnalyzer.Reports {
     
     
-    public partial class BodyGemProfileReport {
+    public partial class MedGemProfileReport {
         /// <summary>
         /// Six RMR bar pictures share one spot; only A starts visible.
         /// </summary>
         private void InitializeComponentPart5() {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BodyGemProfileReport));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MedGemProfileReport));
             this.xrRateOfWeightChangeCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
             this.xrRateOfWeightChangeCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrRateOfWeightChangeCell.ForeColor = System.Drawing.Color.Black;
@@ -180,7 +180,7 @@ namespace MedGemAnalyzer.Reports {
             this.bottomMarginBand1.HeightF = 0F;
             this.bottomMarginBand1.Name = "bottomMarginBand1";
             // 
-            // BodyGemProfileReport
+            // MedGemProfileReport
             // 
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
             this.Detail,

@@ -2,14 +2,14 @@ using DevExpress.XtraReports.UI;
 
 namespace MedGemAnalyzer.Reports;
 
-public partial class BodyGemProfileReport : XtraReport
+public partial class MedGemProfileReport : XtraReport
 {
 	/// <summary>
 	/// Creates every control and starts BeginInit before the InitializeComponentPart2–5 calls.
 	/// </summary>
 	private void InitializeComponent()
 	{
-		System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BodyGemProfileReport));
+		System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MedGemProfileReport));
 		Detail = new DetailBand();
 		xrLabel4 = new XRLabel();
 		xrLabel3 = new XRLabel();

@@ -221,7 +221,7 @@ public partial class MedGemProfileReport : XtraReport
     private XRTableCell xrDietPlanValueCell;
     private XRTableCell xrTableCell145;
     private XRTableCell xrTableCell146;
-    private XRTableCell xrCalorieBudgetOnPage4TableCell;
+    private XRTableCell xrCalorieBudgetValueTableCell;
     private XRTableRow xrTableRow49;
     private XRTableCell xrTableCell148;
     private XRTableCell xrTableCell150;
@@ -317,6 +317,33 @@ public partial class MedGemProfileReport : XtraReport
     private XRLabel xrLabel5;
     private XRLabel xrLabel3;
     private XRLabel xrLabel4;
+    private XRPictureBox xr1stLogo;
+    private XRPictureBox xr2ndLogo;
+    private XRPictureBox xr3rdLogo;
+    private XRTable xr4thClientInfoTable;
+    private XRRichText xrPickYourDietRichText;
+    private XRPictureBox xrPictureBox12;
+    private XRPictureBox xrPictureBox16;
+    private XRTableCell xrTableCell38;
+    private XRTableCell xrTableCell48;
+    private XRTableCell xrTableCell51;
+    private XRTableCell xrTableCell81;
+    private XRTableCell xrTableCell84;
+    private XRTableCell xrTableCell86;
+    private XRTableCell xrTableCell87;
+    private XRTableCell xrTableCell95;
+    private XRTableCell xrTableCell105;
+    private XRTableCell xrTableCell114;
+    private XRTableCell xrTableCell119;
+    private XRTableCell xrTableCell122;
+    private XRTableCell xrTableCell124;
+    private XRTableRow xrTableRow11;
+    private XRTableRow xrTableRow52;
+    private XRTableRow xrTableRow53;
+    private XRTableRow xrTableRow54;
+    private XRTableRow xrTableRow55;
+    private XRTableRow xrTableRow56;
+    private XRTableRow xrTableRow57;
 
     /// <summary>
     /// The constructor calls InitializeComponent before Initialize, so the margins and bar
@@ -364,7 +391,12 @@ public partial class MedGemProfileReport : XtraReport
 
     private void MedGemProfileReport_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
     {
+        AdjustReportLayout(PaperKind);
+    }
 
+    private void PrintingSystem_PageSettingsChanged(object sender, System.EventArgs e)
+    {
+        AdjustReportLayout(PaperKind);
     }
 
 
@@ -447,7 +479,7 @@ public partial class MedGemProfileReport : XtraReport
         set
         {
             xrCalorieBudgetValueCell.Text = value;
-            xrCalorieBudgetOnPage4TableCell.Text = value;
+            xrCalorieBudgetValueTableCell.Text = value;
         }
     }
 
