@@ -35,8 +35,8 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrTableCell13.Weight = 0.36521739130434778D;
 
         this.xrRmrValueCell.BorderColor = System.Drawing.Color.FromArgb(69, 113, 134);
-        this.xrRmrValueCell.Borders = ((DevExpress.XtraPrinting.BorderSide)(BorderSide.Bottom));
-        this.xrRmrValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrRmrValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+        this.xrRmrValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrRmrValueCell.ForeColor = System.Drawing.Color.Black;
         this.xrRmrValueCell.Name = "xrRmrValueCell";
         this.xrRmrValueCell.StylePriority.UseBorderColor = false;
@@ -59,8 +59,8 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrTableCell15.Weight = 0.7304347826086957D;
 
         this.xrLifestyleValueCell.BorderColor = System.Drawing.Color.FromArgb(69, 113, 134);
-        this.xrLifestyleValueCell.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.Bottom));
-        this.xrLifestyleValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrLifestyleValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+        this.xrLifestyleValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrLifestyleValueCell.ForeColor = System.Drawing.Color.Black;
         this.xrLifestyleValueCell.Name = "xrLifestyleValueCell";
         this.xrLifestyleValueCell.StylePriority.UseBorderColor = false;
@@ -71,8 +71,8 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrLifestyleValueCell.Weight = 1.2869565217391304D;
 
         this.xrMyMetaboismContentRichText.SerializableRtfString = resources.GetString("xrMyMetaboismContentRichText.SerializableRtfString");
-        this.xrMyMetaboismContentRichText.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.None));
-        this.xrMyMetaboismContentRichText.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrMyMetaboismContentRichText.Borders = DevExpress.XtraPrinting.BorderSide.None;
+        this.xrMyMetaboismContentRichText.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrMyMetaboismContentRichText.LocationFloat = new DevExpress.Utils.PointFloat(14F, 27F);
         this.xrMyMetaboismContentRichText.Name = "xrMyMetaboismContentRichText";
         this.xrMyMetaboismContentRichText.SizeF = new System.Drawing.SizeF(220F, 240F);
@@ -80,8 +80,8 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrMyMetaboismContentRichText.StylePriority.UseFont = false;
 
         this.xr1stClientInfoTable.BorderColor = System.Drawing.Color.FromArgb(90, 132, 187);
-        this.xr1stClientInfoTable.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.None));
-        this.xr1stClientInfoTable.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xr1stClientInfoTable.Borders = DevExpress.XtraPrinting.BorderSide.None;
+        this.xr1stClientInfoTable.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
         this.xr1stClientInfoTable.ForeColor = System.Drawing.Color.FromArgb(54, 60, 116);
         this.xr1stClientInfoTable.LocationFloat = new DevExpress.Utils.PointFloat(283F, 70F);
         this.xr1stClientInfoTable.Name = "xr1stClientInfoTable";
@@ -106,15 +106,15 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrTableCell2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomLeft;
         this.xrTableCell2.Weight = 0.20281476727810764D;
 
-        this.xrTableCell11.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.Bottom));
+        this.xrTableCell11.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
         this.xrTableCell11.Multiline = true;
         this.xrTableCell11.Name = "xrTableCell11";
         this.xrTableCell11.StylePriority.UseBorders = false;
         this.xrTableCell11.Weight = 0.055707673018759146D;
 
         this.xrNameValueCell.BorderColor = System.Drawing.Color.FromArgb(90, 132, 187);
-        this.xrNameValueCell.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.Bottom));
-        this.xrNameValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrNameValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+        this.xrNameValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrNameValueCell.ForeColor = System.Drawing.Color.Black;
         this.xrNameValueCell.Name = "xrNameValueCell";
         this.xrNameValueCell.StylePriority.UseBorderColor = false;
@@ -133,14 +133,14 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrTableCell17.Text = "DATE:";
         this.xrTableCell17.Weight = 0.17622332745066577D;
 
-        this.xrTableCell24.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.Bottom));
+        this.xrTableCell24.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
         this.xrTableCell24.Name = "xrTableCell24";
         this.xrTableCell24.StylePriority.UseBorders = false;
         this.xrTableCell24.Weight = 0.057142687368902715D;
 
         this.xrTodayDateValueCell.BorderColor = System.Drawing.Color.FromArgb(90, 132, 187);
-        this.xrTodayDateValueCell.Borders = ((DevExpress.XtraPrinting.BorderSide)(BorderSide.Bottom));
-        this.xrTodayDateValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrTodayDateValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+        this.xrTodayDateValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrTodayDateValueCell.ForeColor = System.Drawing.Color.Black;
         this.xrTodayDateValueCell.Name = "xrTodayDateValueCell";
         this.xrTodayDateValueCell.StylePriority.UseBorderColor = false;
@@ -162,14 +162,14 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrTableCell6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomLeft;
         this.xrTableCell6.Weight = 0.39091038736474326D;
 
-        this.xrTableCell19.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.Bottom));
+        this.xrTableCell19.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
         this.xrTableCell19.Name = "xrTableCell19";
         this.xrTableCell19.StylePriority.UseBorders = false;
         this.xrTableCell19.Weight = 0.0556001212186035D;
 
         this.xrGoalWeightValueCell.BorderColor = System.Drawing.Color.FromArgb(90, 132, 187);
-        this.xrGoalWeightValueCell.Borders = ((DevExpress.XtraPrinting.BorderSide)(BorderSide.Bottom));
-        this.xrGoalWeightValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrGoalWeightValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+        this.xrGoalWeightValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrGoalWeightValueCell.ForeColor = System.Drawing.Color.Black;
         this.xrGoalWeightValueCell.Name = "xrGoalWeightValueCell";
         this.xrGoalWeightValueCell.StylePriority.UseBorderColor = false;
@@ -188,14 +188,14 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrTableCell18.Text = "GOAL DATE:";
         this.xrTableCell18.Weight = 0.33215145194930207D;
 
-        this.xrTableCell27.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.Bottom));
+        this.xrTableCell27.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
         this.xrTableCell27.Name = "xrTableCell27";
         this.xrTableCell27.StylePriority.UseBorders = false;
         this.xrTableCell27.Weight = 0.056057959130315858D;
 
         this.xrGoalDateValueCell.BorderColor = System.Drawing.Color.FromArgb(90, 132, 187);
-        this.xrGoalDateValueCell.Borders = ((DevExpress.XtraPrinting.BorderSide)(BorderSide.Bottom));
-        this.xrGoalDateValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrGoalDateValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+        this.xrGoalDateValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrGoalDateValueCell.ForeColor = System.Drawing.Color.Black;
         this.xrGoalDateValueCell.Name = "xrGoalDateValueCell";
         this.xrGoalDateValueCell.StylePriority.UseBorderColor = false;
@@ -206,7 +206,7 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrGoalDateValueCell.Weight = 0.68568758875994547D;
 
         this.xr1stItIsAllAbtCalContentRichText.SerializableRtfString = resources.GetString("xr1stItIsAllAbtCalContentRichText.SerializableRtfString");
-        this.xr1stItIsAllAbtCalContentRichText.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xr1stItIsAllAbtCalContentRichText.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xr1stItIsAllAbtCalContentRichText.LocationFloat = new DevExpress.Utils.PointFloat(283F, 192F);
         this.xr1stItIsAllAbtCalContentRichText.Name = "xr1stItIsAllAbtCalContentRichText";
         this.xr1stItIsAllAbtCalContentRichText.SizeF = new System.Drawing.SizeF(240F, 383F);
@@ -215,21 +215,21 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xr1stItIsAllAbtCalContentRichText.TextChanged += new EventHandler(PrintingSystem_PageSettingsChanged);
 
         this.xrActivityIsUpToYouRichText.SerializableRtfString = resources.GetString("xrActivityIsUpToYouRichText.SerializableRtfString");
-        this.xrActivityIsUpToYouRichText.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrActivityIsUpToYouRichText.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrActivityIsUpToYouRichText.LocationFloat = new DevExpress.Utils.PointFloat(533F, 456F);
         this.xrActivityIsUpToYouRichText.Name = "xrActivityIsUpToYouRichText";
         this.xrActivityIsUpToYouRichText.SizeF = new System.Drawing.SizeF(283F, 110F);
         this.xrActivityIsUpToYouRichText.StylePriority.UseFont = false;
 
         this.xrIsMyRmrGoodOrBadRichText.SerializableRtfString = resources.GetString("xrIsMyRmrGoodOrBadRichText.SerializableRtfString");
-        this.xrIsMyRmrGoodOrBadRichText.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrIsMyRmrGoodOrBadRichText.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrIsMyRmrGoodOrBadRichText.LocationFloat = new DevExpress.Utils.PointFloat(283F, 665F);
         this.xrIsMyRmrGoodOrBadRichText.Name = "xrIsMyRmrGoodOrBadRichText";
         this.xrIsMyRmrGoodOrBadRichText.SizeF = new System.Drawing.SizeF(250F, 152F);
         this.xrIsMyRmrGoodOrBadRichText.StylePriority.UseFont = false;
 
         this.xrActivityGoalTitleLabel.BorderColor = System.Drawing.Color.FromArgb(69, 113, 134);
-        this.xrActivityGoalTitleLabel.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrActivityGoalTitleLabel.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
         this.xrActivityGoalTitleLabel.ForeColor = System.Drawing.Color.FromArgb(90, 132, 187);
         this.xrActivityGoalTitleLabel.LocationFloat = new DevExpress.Utils.PointFloat(280F, 583F);
         this.xrActivityGoalTitleLabel.Name = "xrActivityGoalTitleLabel";
@@ -242,7 +242,7 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrActivityGoalTitleLabel.Text = "ACTIVITY GOAL:";
         this.xrActivityGoalTitleLabel.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 
-        this.xrLine2.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.None));
+        this.xrLine2.Borders = DevExpress.XtraPrinting.BorderSide.None;
         this.xrLine2.BorderWidth = 1F;
         this.xrLine2.ForeColor = System.Drawing.Color.FromArgb(88, 89, 91);
         this.xrLine2.LocationFloat = new DevExpress.Utils.PointFloat(283F, 658F);
@@ -254,8 +254,8 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
 
 
         this.xrTable5.BorderColor = System.Drawing.Color.FromArgb(90, 132, 187);
-        this.xrTable5.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.None));
-        this.xrTable5.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrTable5.Borders = DevExpress.XtraPrinting.BorderSide.None;
+        this.xrTable5.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
         this.xrTable5.ForeColor = System.Drawing.Color.FromArgb(69, 113, 134);
         this.xrTable5.LocationFloat = new DevExpress.Utils.PointFloat(283F, 610F);
         this.xrTable5.Name = "xrTable5";
@@ -269,13 +269,13 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrTable5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomLeft;
 
         this.xrTableRow12.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrActivityGoalvValueCell, this.xrTableCell26, this.xrExerciseEECell, this.xrTableCell25, this.xrTableCell30 });
-        this.xrTableRow12.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrTableRow12.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrTableRow12.Name = "xrTableRow12";
         this.xrTableRow12.StylePriority.UseFont = false;
         this.xrTableRow12.Weight = 1.6D;
 
-        this.xrActivityGoalvValueCell.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.Bottom));
-        this.xrActivityGoalvValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrActivityGoalvValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+        this.xrActivityGoalvValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrActivityGoalvValueCell.ForeColor = System.Drawing.Color.Black;
         this.xrActivityGoalvValueCell.Multiline = true;
         this.xrActivityGoalvValueCell.Name = "xrActivityGoalvValueCell";
@@ -290,8 +290,8 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrTableCell26.Name = "xrTableCell26";
         this.xrTableCell26.Weight = 0.02556195222106733D;
 
-        this.xrExerciseEECell.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.Bottom));
-        this.xrExerciseEECell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrExerciseEECell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+        this.xrExerciseEECell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrExerciseEECell.ForeColor = System.Drawing.Color.Black;
         this.xrExerciseEECell.Name = "xrExerciseEECell";
         this.xrExerciseEECell.StylePriority.UseBorders = false;
@@ -303,7 +303,7 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrTableCell25.Name = "xrTableCell25";
         this.xrTableCell25.Weight = 0.02972806328416242D;
 
-        this.xrTableCell30.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrTableCell30.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrTableCell30.ForeColor = System.Drawing.Color.FromArgb(90, 132, 187);
         this.xrTableCell30.Name = "xrTableCell30";
         this.xrTableCell30.StylePriority.UseFont = false;
@@ -313,7 +313,7 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrTableCell30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomLeft;
         this.xrTableCell30.Weight = 0.29485657123331301D;
 
-        this.xrRichText8.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrRichText8.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrRichText8.LocationFloat = new DevExpress.Utils.PointFloat(542F, 665F);
         this.xrRichText8.Name = "xrRichText8";
         this.xrRichText8.SizeF = new System.Drawing.SizeF(250F, 152F);
@@ -322,8 +322,8 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
 
 
         this.xrTable6.BorderColor = System.Drawing.Color.FromArgb(90, 132, 187);
-        this.xrTable6.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.None));
-        this.xrTable6.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrTable6.Borders = DevExpress.XtraPrinting.BorderSide.None;
+        this.xrTable6.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
         this.xrTable6.ForeColor = System.Drawing.Color.Black;
         this.xrTable6.LocationFloat = new DevExpress.Utils.PointFloat(410F, 830F);
         this.xrTable6.Name = "xrTable6";
@@ -337,13 +337,13 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrTable6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomCenter;
 
         this.xrTableRow13.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] { this.xrMinuRmrValueCell, this.xrTableCell29, this.xrMaxRmrValueCell });
-        this.xrTableRow13.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrTableRow13.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrTableRow13.Name = "xrTableRow13";
         this.xrTableRow13.StylePriority.UseFont = false;
         this.xrTableRow13.Weight = 1D;
 
-        this.xrMinuRmrValueCell.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.Bottom));
-        this.xrMinuRmrValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrMinuRmrValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+        this.xrMinuRmrValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrMinuRmrValueCell.ForeColor = System.Drawing.Color.Black;
         this.xrMinuRmrValueCell.Name = "xrMinuRmrValueCell";
         this.xrMinuRmrValueCell.StylePriority.UseBorders = false;
@@ -359,7 +359,7 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrTableCell29.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
         this.xrTableCell29.Weight = 0.3227695947963977D;
 
-        this.xrMaxRmrValueCell.Borders = ((DevExpress.XtraPrinting.BorderSide)(BorderSide.Bottom));
+        this.xrMaxRmrValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
         this.xrMaxRmrValueCell.ForeColor = System.Drawing.Color.Black;
         this.xrMaxRmrValueCell.Name = "xrMaxRmrValueCell";
         this.xrMaxRmrValueCell.StylePriority.UseBorders = false;
@@ -373,8 +373,8 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrPageBreak1.Name = "xrPageBreak1";
 
         this.xr2ndClientInfoTable.BorderColor = System.Drawing.Color.FromArgb(90, 132, 187);
-        this.xr2ndClientInfoTable.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.None));
-        this.xr2ndClientInfoTable.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xr2ndClientInfoTable.Borders = DevExpress.XtraPrinting.BorderSide.None;
+        this.xr2ndClientInfoTable.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
         this.xr2ndClientInfoTable.ForeColor = System.Drawing.Color.FromArgb(69, 113, 134);
         this.xr2ndClientInfoTable.LocationFloat = new DevExpress.Utils.PointFloat(17F, 1155F);
         this.xr2ndClientInfoTable.Name = "xr2ndClientInfoTable";
@@ -400,8 +400,8 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrTableCell37.Weight = 0.16847133293467326D;
 
         this.xrWeightValueCell.BorderColor = System.Drawing.Color.FromArgb(69, 113, 134);
-        this.xrWeightValueCell.Borders = ((DevExpress.XtraPrinting.BorderSide)(BorderSide.Bottom));
-        this.xrWeightValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrWeightValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+        this.xrWeightValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrWeightValueCell.ForeColor = System.Drawing.Color.Black;
         this.xrWeightValueCell.Name = "xrWeightValueCell";
         this.xrWeightValueCell.StylePriority.UseBorderColor = false;
@@ -422,8 +422,8 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrTableCell39.Text = "BMI:";
         this.xrTableCell39.Weight = 0.09754641716377638D;
 
-        this.xrBmiValueCell.Borders = ((DevExpress.XtraPrinting.BorderSide)(BorderSide.Bottom));
-        this.xrBmiValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrBmiValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+        this.xrBmiValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrBmiValueCell.ForeColor = System.Drawing.Color.Black;
         this.xrBmiValueCell.Name = "xrBmiValueCell";
         this.xrBmiValueCell.StylePriority.UseBorders = false;
@@ -437,7 +437,7 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrTableCell36.Name = "xrTableCell36";
         this.xrTableCell36.Weight = 0.024980350594019783D;
 
-        this.xrTableCell41.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.None));
+        this.xrTableCell41.Borders = DevExpress.XtraPrinting.BorderSide.None;
         this.xrTableCell41.ForeColor = System.Drawing.Color.FromArgb(90, 132, 187);
         this.xrTableCell41.Multiline = true;
         this.xrTableCell41.Name = "xrTableCell41";
@@ -446,8 +446,8 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrTableCell41.Text = "BODY FAT:\r\n";
         this.xrTableCell41.Weight = 0.2047857850120003D;
 
-        this.xrBodyFatValueCell.Borders = ((DevExpress.XtraPrinting.BorderSide)(BorderSide.Bottom));
-        this.xrBodyFatValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrBodyFatValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+        this.xrBodyFatValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrBodyFatValueCell.ForeColor = System.Drawing.Color.Black;
         this.xrBodyFatValueCell.Name = "xrBodyFatValueCell";
         this.xrBodyFatValueCell.StylePriority.UseBorders = false;
@@ -467,8 +467,8 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrTableCell43.Text = "FAT WEIGHT:";
         this.xrTableCell43.Weight = 0.26739115241942935D;
 
-        this.xrAbsoluteFatWeightValueCell.Borders = ((DevExpress.XtraPrinting.BorderSide)(BorderSide.Bottom));
-        this.xrAbsoluteFatWeightValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrAbsoluteFatWeightValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+        this.xrAbsoluteFatWeightValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrAbsoluteFatWeightValueCell.ForeColor = System.Drawing.Color.Black;
         this.xrAbsoluteFatWeightValueCell.Multiline = true;
         this.xrAbsoluteFatWeightValueCell.Name = "xrAbsoluteFatWeightValueCell";
@@ -481,7 +481,7 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrAbsoluteFatWeightValueCell.Weight = 0.32042145544973233D;
 
         this.xrPictureBox6.BorderColor = System.Drawing.Color.FromArgb(90, 132, 187);
-        this.xrPictureBox6.Borders = ((DevExpress.XtraPrinting.BorderSide)(BorderSide.All));
+        this.xrPictureBox6.Borders = DevExpress.XtraPrinting.BorderSide.All;
         this.xrPictureBox6.ImageSource = new DevExpress.XtraPrinting.Drawing.ImageSource("img", resources.GetString("xrPictureBox6.ImageSource"));
         this.xrPictureBox6.LocationFloat = new DevExpress.Utils.PointFloat(18F, 1194F);
         this.xrPictureBox6.Name = "xrPictureBox6";
@@ -491,7 +491,7 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         this.xrPictureBox6.StylePriority.UseBorders = false;
 
         this.xrExcessWeightRichText.SerializableRtfString = resources.GetString("xrExcessWeightRichText.SerializableRtfString");
-        this.xrExcessWeightRichText.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrExcessWeightRichText.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrExcessWeightRichText.LocationFloat = new DevExpress.Utils.PointFloat(283F, 1192F);
         this.xrExcessWeightRichText.LockedInUserDesigner = true;
         this.xrExcessWeightRichText.Name = "xrExcessWeightRichText";
@@ -501,14 +501,14 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         // xrRmrRichText
         // 
         this.xrRmrRichText.SerializableRtfString = resources.GetString("xrRmrRichText.SerializableRtfString");
-        this.xrRmrRichText.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrRmrRichText.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrRmrRichText.LocationFloat = new DevExpress.Utils.PointFloat(550F, 1193F);
         this.xrRmrRichText.Name = "xrRmrRichText";
         this.xrRmrRichText.SizeF = new System.Drawing.SizeF(250F, 417F);
         this.xrRmrRichText.StylePriority.UseFont = false;
 
         this.xrDailyCalBalanceLabel.BorderColor = System.Drawing.Color.FromArgb(69, 113, 134);
-        this.xrDailyCalBalanceLabel.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrDailyCalBalanceLabel.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
         this.xrDailyCalBalanceLabel.ForeColor = System.Drawing.Color.FromArgb(90, 132, 187);
         this.xrDailyCalBalanceLabel.LocationFloat = new DevExpress.Utils.PointFloat(592F, 180F);
         this.xrDailyCalBalanceLabel.Name = "xrDailyCalBalanceLabel";
@@ -524,8 +524,8 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         // xr1stCalExpTable
         // 
         this.xr1stCalExpTable.BorderColor = System.Drawing.Color.FromArgb(69, 113, 134);
-        this.xr1stCalExpTable.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.None));
-        this.xr1stCalExpTable.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xr1stCalExpTable.Borders = DevExpress.XtraPrinting.BorderSide.None;
+        this.xr1stCalExpTable.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
         this.xr1stCalExpTable.ForeColor = System.Drawing.Color.FromArgb(69, 113, 134);
         this.xr1stCalExpTable.LocationFloat = new DevExpress.Utils.PointFloat(700F, 358F);
         this.xr1stCalExpTable.Name = "xr1stCalExpTable";
@@ -547,8 +547,8 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         // 
         // xrCalorieExpenditureValueCell
         // 
-        this.xrCalorieExpenditureValueCell.Borders = ((DevExpress.XtraPrinting.BorderSide)(BorderSide.Bottom));
-        this.xrCalorieExpenditureValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xrCalorieExpenditureValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+        this.xrCalorieExpenditureValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         this.xrCalorieExpenditureValueCell.ForeColor = System.Drawing.Color.Black;
         this.xrCalorieExpenditureValueCell.Name = "xrCalorieExpenditureValueCell";
         this.xrCalorieExpenditureValueCell.StylePriority.UseBorders = false;
@@ -593,7 +593,7 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         // 
         // xr2ndTitleLabel
         // 
-        this.xr2ndTitleLabel.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.xr2ndTitleLabel.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
         this.xr2ndTitleLabel.ForeColor = System.Drawing.Color.FromArgb(54, 60, 116);
         this.xr2ndTitleLabel.LocationFloat = new DevExpress.Utils.PointFloat(20F, 1130F);
         this.xr2ndTitleLabel.Name = "xr2ndTitleLabel";
@@ -605,7 +605,7 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         // 
         // xrLine5
         // 
-        this.xrLine5.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.None));
+        this.xrLine5.Borders = DevExpress.XtraPrinting.BorderSide.None;
         this.xrLine5.BorderWidth = 1F;
         this.xrLine5.ForeColor = System.Drawing.Color.FromArgb(88, 89, 91);
         this.xrLine5.LocationFloat = new DevExpress.Utils.PointFloat(20F, 1149F);
@@ -617,7 +617,7 @@ public partial class MedGemProfileReport : DevExpress.XtraReports.UI.XtraReport
         // 
         // xrLine9
         // 
-        this.xrLine9.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.None));
+        this.xrLine9.Borders = DevExpress.XtraPrinting.BorderSide.None;
         this.xrLine9.BorderWidth = 1F;
         this.xrLine9.ForeColor = System.Drawing.Color.FromArgb(88, 89, 91);
         this.xrLine9.LocationFloat = new DevExpress.Utils.PointFloat(17F, 2720F);

@@ -20,9 +20,9 @@ namespace MedGemAnalyzer.Reports
             // 
             // xrLabel1
             // 
-            this.xrLabel1.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(69)))), ((int)(((byte)(113)))), ((int)(((byte)(134)))));
-            this.xrLabel1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrLabel1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(69)))), ((int)(((byte)(113)))), ((int)(((byte)(134)))));
+            this.xrLabel1.BorderColor = System.Drawing.Color.FromArgb(69, 113, 134);
+            this.xrLabel1.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.xrLabel1.ForeColor = System.Drawing.Color.FromArgb(69, 113, 134);
             this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(20F, 1040F);
             this.xrLabel1.Name = "xrLabel1";
             this.xrLabel1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -36,9 +36,9 @@ namespace MedGemAnalyzer.Reports
             // 
             // xrLabel8
             // 
-            this.xrLabel8.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(69)))), ((int)(((byte)(113)))), ((int)(((byte)(134)))));
-            this.xrLabel8.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrLabel8.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(69)))), ((int)(((byte)(113)))), ((int)(((byte)(134)))));
+            this.xrLabel8.BorderColor = System.Drawing.Color.FromArgb(69, 113, 134);
+            this.xrLabel8.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.xrLabel8.ForeColor = System.Drawing.Color.FromArgb(69, 113, 134);
             this.xrLabel8.LocationFloat = new DevExpress.Utils.PointFloat(20F, 2135F);
             this.xrLabel8.Name = "xrLabel8";
             this.xrLabel8.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -59,7 +59,7 @@ namespace MedGemAnalyzer.Reports
             // 
             this.xrLine6.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.xrLine6.BorderWidth = 1F;
-            this.xrLine6.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(89)))), ((int)(((byte)(91)))));
+            this.xrLine6.ForeColor = System.Drawing.Color.FromArgb(88, 89, 91);
             this.xrLine6.LocationFloat = new DevExpress.Utils.PointFloat(17F, 3014F);
             this.xrLine6.Name = "xrLine6";
             this.xrLine6.SizeF = new System.Drawing.SizeF(800F, 8F);
@@ -69,8 +69,8 @@ namespace MedGemAnalyzer.Reports
             // 
             // xrRichText15
             // 
-            this.xrRichText15.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrRichText15.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(89)))), ((int)(((byte)(91)))));
+            this.xrRichText15.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.xrRichText15.ForeColor = System.Drawing.Color.FromArgb(88, 89, 91);
             this.xrRichText15.LocationFloat = new DevExpress.Utils.PointFloat(17F, 3060F);
             this.xrRichText15.Name = "xrRichText15";
             this.xrRichText15.SerializableRtfString = resources.GetString("xrRichText15.SerializableRtfString");
@@ -82,7 +82,7 @@ namespace MedGemAnalyzer.Reports
             // 
             this.xrLine7.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.xrLine7.BorderWidth = 1F;
-            this.xrLine7.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(89)))), ((int)(((byte)(91)))));
+            this.xrLine7.ForeColor = System.Drawing.Color.FromArgb(88, 89, 91);
             this.xrLine7.LocationFloat = new DevExpress.Utils.PointFloat(17F, 3358F);
             this.xrLine7.Name = "xrLine7";
             this.xrLine7.SizeF = new System.Drawing.SizeF(800F, 8F);
@@ -102,7 +102,7 @@ namespace MedGemAnalyzer.Reports
             // 
             this.xrLine8.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.xrLine8.BorderWidth = 1F;
-            this.xrLine8.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(89)))), ((int)(((byte)(91)))));
+            this.xrLine8.ForeColor = System.Drawing.Color.FromArgb(88, 89, 91);
             this.xrLine8.LocationFloat = new DevExpress.Utils.PointFloat(15.99997F, 3642.375F);
             this.xrLine8.Name = "xrLine8";
             this.xrLine8.SizeF = new System.Drawing.SizeF(800F, 8F);
@@ -112,10 +112,10 @@ namespace MedGemAnalyzer.Reports
             // 
             // xr4thClientInfoTable
             // 
-            this.xr4thClientInfoTable.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(64)))), ((int)(((byte)(66)))));
+            this.xr4thClientInfoTable.BorderColor = System.Drawing.Color.FromArgb(65, 64, 66);
             this.xr4thClientInfoTable.Borders = DevExpress.XtraPrinting.BorderSide.None;
-            this.xr4thClientInfoTable.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xr4thClientInfoTable.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(64)))), ((int)(((byte)(66)))));
+            this.xr4thClientInfoTable.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.xr4thClientInfoTable.ForeColor = System.Drawing.Color.FromArgb(65, 64, 66);
             this.xr4thClientInfoTable.KeepTogether = true;
             this.xr4thClientInfoTable.LocationFloat = new DevExpress.Utils.PointFloat(99.99997F, 3684.75F);
             this.xr4thClientInfoTable.Name = "xr4thClientInfoTable";
@@ -170,7 +170,7 @@ namespace MedGemAnalyzer.Reports
             // xrBirthdataValueCell
             // 
             this.xrBirthdataValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrBirthdataValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrBirthdataValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrBirthdataValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrBirthdataValueCell.Name = "xrBirthdataValueCell";
             this.xrBirthdataValueCell.StylePriority.UseBorders = false;
@@ -200,7 +200,7 @@ namespace MedGemAnalyzer.Reports
             // xrGenderValueCell
             // 
             this.xrGenderValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrGenderValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrGenderValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrGenderValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrGenderValueCell.Name = "xrGenderValueCell";
             this.xrGenderValueCell.StylePriority.UseBorders = false;
@@ -238,7 +238,7 @@ namespace MedGemAnalyzer.Reports
             // xrWeightValueForProfileTableCell
             // 
             this.xrWeightValueForProfileTableCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrWeightValueForProfileTableCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrWeightValueForProfileTableCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrWeightValueForProfileTableCell.ForeColor = System.Drawing.Color.Black;
             this.xrWeightValueForProfileTableCell.Name = "xrWeightValueForProfileTableCell";
             this.xrWeightValueForProfileTableCell.StylePriority.UseBorders = false;
@@ -268,7 +268,7 @@ namespace MedGemAnalyzer.Reports
             // xrHeightValueCell
             // 
             this.xrHeightValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrHeightValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrHeightValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrHeightValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrHeightValueCell.Name = "xrHeightValueCell";
             this.xrHeightValueCell.StylePriority.UseBorders = false;
@@ -306,7 +306,7 @@ namespace MedGemAnalyzer.Reports
             // xrFrameSizeValueCell
             // 
             this.xrFrameSizeValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrFrameSizeValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrFrameSizeValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrFrameSizeValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrFrameSizeValueCell.Name = "xrFrameSizeValueCell";
             this.xrFrameSizeValueCell.StylePriority.UseBorders = false;
@@ -336,7 +336,7 @@ namespace MedGemAnalyzer.Reports
             // xrBodyFatCell
             // 
             this.xrBodyFatCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrBodyFatCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrBodyFatCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrBodyFatCell.ForeColor = System.Drawing.Color.Black;
             this.xrBodyFatCell.Name = "xrBodyFatCell";
             this.xrBodyFatCell.StylePriority.UseBorders = false;
@@ -374,7 +374,7 @@ namespace MedGemAnalyzer.Reports
             // xrPregnantValueCell
             // 
             this.xrPregnantValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrPregnantValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrPregnantValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrPregnantValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrPregnantValueCell.Name = "xrPregnantValueCell";
             this.xrPregnantValueCell.StylePriority.UseBorders = false;
@@ -402,7 +402,7 @@ namespace MedGemAnalyzer.Reports
             // xrRmrValueForProfileTableCell
             // 
             this.xrRmrValueForProfileTableCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrRmrValueForProfileTableCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrRmrValueForProfileTableCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrRmrValueForProfileTableCell.ForeColor = System.Drawing.Color.Black;
             this.xrRmrValueForProfileTableCell.Name = "xrRmrValueForProfileTableCell";
             this.xrRmrValueForProfileTableCell.StylePriority.UseBorders = false;
@@ -440,7 +440,7 @@ namespace MedGemAnalyzer.Reports
             // xrOccupationLevelCell
             // 
             this.xrOccupationLevelCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrOccupationLevelCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrOccupationLevelCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrOccupationLevelCell.ForeColor = System.Drawing.Color.Black;
             this.xrOccupationLevelCell.Name = "xrOccupationLevelCell";
             this.xrOccupationLevelCell.StylePriority.UseBorders = false;
@@ -470,7 +470,7 @@ namespace MedGemAnalyzer.Reports
             // xrWorkHoursCell
             // 
             this.xrWorkHoursCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrWorkHoursCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrWorkHoursCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrWorkHoursCell.ForeColor = System.Drawing.Color.Black;
             this.xrWorkHoursCell.Name = "xrWorkHoursCell";
             this.xrWorkHoursCell.StylePriority.UseBorders = false;
@@ -508,7 +508,7 @@ namespace MedGemAnalyzer.Reports
             // xrSleepHoursWorkDaysValueCell
             // 
             this.xrSleepHoursWorkDaysValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrSleepHoursWorkDaysValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrSleepHoursWorkDaysValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrSleepHoursWorkDaysValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrSleepHoursWorkDaysValueCell.Name = "xrSleepHoursWorkDaysValueCell";
             this.xrSleepHoursWorkDaysValueCell.StylePriority.UseBorders = false;
@@ -538,7 +538,7 @@ namespace MedGemAnalyzer.Reports
             // xrSleepHourNoWorkDaysValueCell
             // 
             this.xrSleepHourNoWorkDaysValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrSleepHourNoWorkDaysValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrSleepHourNoWorkDaysValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrSleepHourNoWorkDaysValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrSleepHourNoWorkDaysValueCell.Name = "xrSleepHourNoWorkDaysValueCell";
             this.xrSleepHourNoWorkDaysValueCell.StylePriority.UseBorders = false;
@@ -560,7 +560,7 @@ namespace MedGemAnalyzer.Reports
             // 
             // xrTableCell153
             // 
-            this.xrTableCell153.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableCell153.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.xrTableCell153.Name = "xrTableCell153";
             this.xrTableCell153.StylePriority.UseFont = false;
             this.xrTableCell153.StylePriority.UseTextAlignment = false;
@@ -582,7 +582,7 @@ namespace MedGemAnalyzer.Reports
             // 
             // xrTableCell156
             // 
-            this.xrTableCell156.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableCell156.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.xrTableCell156.Name = "xrTableCell156";
             this.xrTableCell156.StylePriority.UseFont = false;
             this.xrTableCell156.StylePriority.UseTextAlignment = false;
@@ -626,7 +626,7 @@ namespace MedGemAnalyzer.Reports
             // xrExerciseGoalValueCell
             // 
             this.xrExerciseGoalValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrExerciseGoalValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrExerciseGoalValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrExerciseGoalValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrExerciseGoalValueCell.Name = "xrExerciseGoalValueCell";
             this.xrExerciseGoalValueCell.StylePriority.UseBorders = false;
@@ -656,7 +656,7 @@ namespace MedGemAnalyzer.Reports
             // xrExerciseLevelValueCell
             // 
             this.xrExerciseLevelValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrExerciseLevelValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrExerciseLevelValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrExerciseLevelValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrExerciseLevelValueCell.Name = "xrExerciseLevelValueCell";
             this.xrExerciseLevelValueCell.StylePriority.UseBorders = false;
@@ -694,7 +694,7 @@ namespace MedGemAnalyzer.Reports
             // xrDietPlanValueCell
             // 
             this.xrDietPlanValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrDietPlanValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrDietPlanValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrDietPlanValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrDietPlanValueCell.Name = "xrDietPlanValueCell";
             this.xrDietPlanValueCell.StylePriority.UseBorders = false;
@@ -724,7 +724,7 @@ namespace MedGemAnalyzer.Reports
             // xrCalorieBudgetValueTableCell
             // 
             this.xrCalorieBudgetValueTableCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrCalorieBudgetValueTableCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrCalorieBudgetValueTableCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrCalorieBudgetValueTableCell.ForeColor = System.Drawing.Color.Black;
             this.xrCalorieBudgetValueTableCell.Name = "xrCalorieBudgetValueTableCell";
             this.xrCalorieBudgetValueTableCell.StylePriority.UseBorders = false;
@@ -754,7 +754,7 @@ namespace MedGemAnalyzer.Reports
             // xrTableCell149
             // 
             this.xrTableCell149.Borders = DevExpress.XtraPrinting.BorderSide.None;
-            this.xrTableCell149.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableCell149.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrTableCell149.Name = "xrTableCell149";
             this.xrTableCell149.StylePriority.UseBorders = false;
             this.xrTableCell149.StylePriority.UseFont = false;
@@ -781,7 +781,7 @@ namespace MedGemAnalyzer.Reports
             // xrGoalDateValue
             // 
             this.xrGoalDateValue.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrGoalDateValue.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrGoalDateValue.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrGoalDateValue.ForeColor = System.Drawing.Color.Black;
             this.xrGoalDateValue.Name = "xrGoalDateValue";
             this.xrGoalDateValue.StylePriority.UseBorders = false;

@@ -22,7 +22,7 @@ namespace MedGemAnalyzer.Reports {
             // xrFiberValueCell
             // 
             this.xrFiberValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrFiberValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrFiberValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrFiberValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrFiberValueCell.Name = "xrFiberValueCell";
             this.xrFiberValueCell.StylePriority.UseBorders = false;
@@ -60,7 +60,7 @@ namespace MedGemAnalyzer.Reports {
             // xrProteinCell
             // 
             this.xrProteinCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrProteinCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrProteinCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrProteinCell.ForeColor = System.Drawing.Color.Black;
             this.xrProteinCell.Name = "xrProteinCell";
             this.xrProteinCell.StylePriority.UseBorders = false;
@@ -90,7 +90,7 @@ namespace MedGemAnalyzer.Reports {
             // xrIronCell
             // 
             this.xrIronCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrIronCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrIronCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrIronCell.ForeColor = System.Drawing.Color.Black;
             this.xrIronCell.Name = "xrIronCell";
             this.xrIronCell.StylePriority.UseBorders = false;
@@ -128,7 +128,7 @@ namespace MedGemAnalyzer.Reports {
             // xrSodiumValueCell
             // 
             this.xrSodiumValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrSodiumValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrSodiumValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrSodiumValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrSodiumValueCell.Name = "xrSodiumValueCell";
             this.xrSodiumValueCell.StylePriority.UseBorders = false;
@@ -158,7 +158,7 @@ namespace MedGemAnalyzer.Reports {
             // xrVitaminCValueCell
             // 
             this.xrVitaminCValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrVitaminCValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrVitaminCValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrVitaminCValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrVitaminCValueCell.Name = "xrVitaminCValueCell";
             this.xrVitaminCValueCell.StylePriority.UseBorders = false;
@@ -196,7 +196,7 @@ namespace MedGemAnalyzer.Reports {
             // xrVitaminAValueCell
             // 
             this.xrVitaminAValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrVitaminAValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrVitaminAValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrVitaminAValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrVitaminAValueCell.Name = "xrVitaminAValueCell";
             this.xrVitaminAValueCell.StylePriority.UseBorders = false;
@@ -226,7 +226,7 @@ namespace MedGemAnalyzer.Reports {
             // xrCalciumValueCell
             // 
             this.xrCalciumValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrCalciumValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrCalciumValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrCalciumValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrCalciumValueCell.Name = "xrCalciumValueCell";
             this.xrCalciumValueCell.StylePriority.UseBorders = false;
@@ -239,7 +239,7 @@ namespace MedGemAnalyzer.Reports {
             // 
             this.xrLine11.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.xrLine11.BorderWidth = 1F;
-            this.xrLine11.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(89)))), ((int)(((byte)(91)))));
+            this.xrLine11.ForeColor = System.Drawing.Color.FromArgb(88, 89, 91);
             this.xrLine11.LocationFloat = new DevExpress.Utils.PointFloat(283F, 175F);
             this.xrLine11.Name = "xrLine11";
             this.xrLine11.SizeF = new System.Drawing.SizeF(545F, 5F);
@@ -249,8 +249,8 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xrItIsAllAboutCalLabel
             // 
-            this.xrItIsAllAboutCalLabel.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrItIsAllAboutCalLabel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(60)))), ((int)(((byte)(116)))));
+            this.xrItIsAllAboutCalLabel.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.xrItIsAllAboutCalLabel.ForeColor = System.Drawing.Color.FromArgb(54, 60, 116);
             this.xrItIsAllAboutCalLabel.LocationFloat = new DevExpress.Utils.PointFloat(283F, 158F);
             this.xrItIsAllAboutCalLabel.Name = "xrItIsAllAboutCalLabel";
             this.xrItIsAllAboutCalLabel.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -285,8 +285,8 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xrRichText14
             // 
-            this.xrRichText14.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrRichText14.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(89)))), ((int)(((byte)(91)))));
+            this.xrRichText14.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.xrRichText14.ForeColor = System.Drawing.Color.FromArgb(88, 89, 91);
             this.xrRichText14.LocationFloat = new DevExpress.Utils.PointFloat(17F, 2658F);
             this.xrRichText14.Name = "xrRichText14";
             this.xrRichText14.SerializableRtfString = resources.GetString("xrRichText14.SerializableRtfString");
@@ -296,8 +296,8 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xrRichText13
             // 
-            this.xrRichText13.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrRichText13.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(89)))), ((int)(((byte)(91)))));
+            this.xrRichText13.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.xrRichText13.ForeColor = System.Drawing.Color.FromArgb(88, 89, 91);
             this.xrRichText13.LocationFloat = new DevExpress.Utils.PointFloat(17F, 2517F);
             this.xrRichText13.Name = "xrRichText13";
             this.xrRichText13.SerializableRtfString = resources.GetString("xrRichText13.SerializableRtfString");
@@ -315,9 +315,9 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xrLabel9
             // 
-            this.xrLabel9.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(69)))), ((int)(((byte)(113)))), ((int)(((byte)(134)))));
-            this.xrLabel9.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrLabel9.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(69)))), ((int)(((byte)(113)))), ((int)(((byte)(134)))));
+            this.xrLabel9.BorderColor = System.Drawing.Color.FromArgb(69, 113, 134);
+            this.xrLabel9.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.xrLabel9.ForeColor = System.Drawing.Color.FromArgb(69, 113, 134);
             this.xrLabel9.LocationFloat = new DevExpress.Utils.PointFloat(17F, 3233F);
             this.xrLabel9.Name = "xrLabel9";
             this.xrLabel9.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -331,10 +331,10 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xr1stCalBudTable
             // 
-            this.xr1stCalBudTable.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(132)))), ((int)(((byte)(187)))));
+            this.xr1stCalBudTable.BorderColor = System.Drawing.Color.FromArgb(90, 132, 187);
             this.xr1stCalBudTable.Borders = DevExpress.XtraPrinting.BorderSide.None;
-            this.xr1stCalBudTable.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xr1stCalBudTable.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(69)))), ((int)(((byte)(113)))), ((int)(((byte)(134)))));
+            this.xr1stCalBudTable.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.xr1stCalBudTable.ForeColor = System.Drawing.Color.FromArgb(69, 113, 134);
             this.xr1stCalBudTable.LocationFloat = new DevExpress.Utils.PointFloat(558F, 358F);
             this.xr1stCalBudTable.Name = "xr1stCalBudTable";
             this.xr1stCalBudTable.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
@@ -359,7 +359,7 @@ namespace MedGemAnalyzer.Reports {
             // xrCalorieBudgetValueCell
             // 
             this.xrCalorieBudgetValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrCalorieBudgetValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrCalorieBudgetValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrCalorieBudgetValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrCalorieBudgetValueCell.Name = "xrCalorieBudgetValueCell";
             this.xrCalorieBudgetValueCell.StylePriority.UseBorders = false;
@@ -377,7 +377,7 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xr1stCalBudTableCell2
             // 
-            this.xr1stCalBudTableCell2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(132)))), ((int)(((byte)(187)))));
+            this.xr1stCalBudTableCell2.ForeColor = System.Drawing.Color.FromArgb(90, 132, 187);
             this.xr1stCalBudTableCell2.Name = "xr1stCalBudTableCell2";
             this.xr1stCalBudTableCell2.StylePriority.UseForeColor = false;
             this.xr1stCalBudTableCell2.StylePriority.UseTextAlignment = false;
@@ -394,7 +394,7 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xr1stCalBudTableCell3
             // 
-            this.xr1stCalBudTableCell3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(132)))), ((int)(((byte)(187)))));
+            this.xr1stCalBudTableCell3.ForeColor = System.Drawing.Color.FromArgb(90, 132, 187);
             this.xr1stCalBudTableCell3.Name = "xr1stCalBudTableCell3";
             this.xr1stCalBudTableCell3.StylePriority.UseForeColor = false;
             this.xr1stCalBudTableCell3.StylePriority.UseTextAlignment = false;
@@ -406,7 +406,7 @@ namespace MedGemAnalyzer.Reports {
             // 
             this.xrLine1.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.xrLine1.BorderWidth = 1F;
-            this.xrLine1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(89)))), ((int)(((byte)(91)))));
+            this.xrLine1.ForeColor = System.Drawing.Color.FromArgb(88, 89, 91);
             this.xrLine1.LocationFloat = new DevExpress.Utils.PointFloat(20F, 49F);
             this.xrLine1.Name = "xrLine1";
             this.xrLine1.SizeF = new System.Drawing.SizeF(800F, 8F);
@@ -416,8 +416,8 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xr1stTitleLabel
             // 
-            this.xr1stTitleLabel.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xr1stTitleLabel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(60)))), ((int)(((byte)(116)))));
+            this.xr1stTitleLabel.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.xr1stTitleLabel.ForeColor = System.Drawing.Color.FromArgb(54, 60, 116);
             this.xr1stTitleLabel.LocationFloat = new DevExpress.Utils.PointFloat(20F, 30F);
             this.xr1stTitleLabel.Name = "xr1stTitleLabel";
             this.xr1stTitleLabel.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -429,8 +429,8 @@ namespace MedGemAnalyzer.Reports {
             // xr3rdTitleLabel
             // 
             this.xr3rdTitleLabel.Borders = DevExpress.XtraPrinting.BorderSide.None;
-            this.xr3rdTitleLabel.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xr3rdTitleLabel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(60)))), ((int)(((byte)(116)))));
+            this.xr3rdTitleLabel.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.xr3rdTitleLabel.ForeColor = System.Drawing.Color.FromArgb(54, 60, 116);
             this.xr3rdTitleLabel.LocationFloat = new DevExpress.Utils.PointFloat(20F, 2230F);
             this.xr3rdTitleLabel.Name = "xr3rdTitleLabel";
             this.xr3rdTitleLabel.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -444,7 +444,7 @@ namespace MedGemAnalyzer.Reports {
             // 
             this.xrLine4.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.xrLine4.BorderWidth = 1F;
-            this.xrLine4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(89)))), ((int)(((byte)(91)))));
+            this.xrLine4.ForeColor = System.Drawing.Color.FromArgb(88, 89, 91);
             this.xrLine4.LocationFloat = new DevExpress.Utils.PointFloat(20F, 2249F);
             this.xrLine4.Name = "xrLine4";
             this.xrLine4.SizeF = new System.Drawing.SizeF(800F, 8F);
@@ -454,8 +454,8 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xrRichText12
             // 
-            this.xrRichText12.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrRichText12.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(89)))), ((int)(((byte)(91)))));
+            this.xrRichText12.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.xrRichText12.ForeColor = System.Drawing.Color.FromArgb(88, 89, 91);
             this.xrRichText12.LocationFloat = new DevExpress.Utils.PointFloat(17F, 2275F);
             this.xrRichText12.Name = "xrRichText12";
             this.xrRichText12.SerializableRtfString = resources.GetString("xrRichText12.SerializableRtfString");
@@ -478,10 +478,10 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xrFacilityInfoTable
             // 
-            this.xrFacilityInfoTable.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(132)))), ((int)(((byte)(187)))));
+            this.xrFacilityInfoTable.BorderColor = System.Drawing.Color.FromArgb(90, 132, 187);
             this.xrFacilityInfoTable.Borders = DevExpress.XtraPrinting.BorderSide.None;
-            this.xrFacilityInfoTable.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrFacilityInfoTable.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(132)))), ((int)(((byte)(187)))));
+            this.xrFacilityInfoTable.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.xrFacilityInfoTable.ForeColor = System.Drawing.Color.FromArgb(90, 132, 187);
             this.xrFacilityInfoTable.LocationFloat = new DevExpress.Utils.PointFloat(17F, 1668F);
             this.xrFacilityInfoTable.Name = "xrFacilityInfoTable";
             this.xrFacilityInfoTable.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
@@ -506,7 +506,7 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xrTableCell45
             // 
-            this.xrTableCell45.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(132)))), ((int)(((byte)(187)))));
+            this.xrTableCell45.ForeColor = System.Drawing.Color.FromArgb(90, 132, 187);
             this.xrTableCell45.Name = "xrTableCell45";
             this.xrTableCell45.StylePriority.UseForeColor = false;
             this.xrTableCell45.StylePriority.UseTextAlignment = false;
@@ -516,9 +516,9 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xrProfessionalNameValueCell
             // 
-            this.xrProfessionalNameValueCell.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(69)))), ((int)(((byte)(113)))), ((int)(((byte)(134)))));
+            this.xrProfessionalNameValueCell.BorderColor = System.Drawing.Color.FromArgb(69, 113, 134);
             this.xrProfessionalNameValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrProfessionalNameValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrProfessionalNameValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrProfessionalNameValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrProfessionalNameValueCell.Name = "xrProfessionalNameValueCell";
             this.xrProfessionalNameValueCell.StylePriority.UseBorderColor = false;
@@ -538,7 +538,7 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xrTableCell47
             // 
-            this.xrTableCell47.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(132)))), ((int)(((byte)(187)))));
+            this.xrTableCell47.ForeColor = System.Drawing.Color.FromArgb(90, 132, 187);
             this.xrTableCell47.Name = "xrTableCell47";
             this.xrTableCell47.StylePriority.UseForeColor = false;
             this.xrTableCell47.StylePriority.UseTextAlignment = false;
@@ -548,9 +548,9 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xrFacilityNameValueCell
             // 
-            this.xrFacilityNameValueCell.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(69)))), ((int)(((byte)(113)))), ((int)(((byte)(134)))));
+            this.xrFacilityNameValueCell.BorderColor = System.Drawing.Color.FromArgb(69, 113, 134);
             this.xrFacilityNameValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrFacilityNameValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrFacilityNameValueCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrFacilityNameValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrFacilityNameValueCell.Name = "xrFacilityNameValueCell";
             this.xrFacilityNameValueCell.StylePriority.UseBorderColor = false;
@@ -570,7 +570,7 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xrTableCell49
             // 
-            this.xrTableCell49.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(132)))), ((int)(((byte)(187)))));
+            this.xrTableCell49.ForeColor = System.Drawing.Color.FromArgb(90, 132, 187);
             this.xrTableCell49.Name = "xrTableCell49";
             this.xrTableCell49.StylePriority.UseForeColor = false;
             this.xrTableCell49.Text = "NOTES:";
@@ -583,8 +583,8 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xrNodeTitleLabel
             // 
-            this.xrNodeTitleLabel.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrNodeTitleLabel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(60)))), ((int)(((byte)(116)))));
+            this.xrNodeTitleLabel.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.xrNodeTitleLabel.ForeColor = System.Drawing.Color.FromArgb(54, 60, 116);
             this.xrNodeTitleLabel.LocationFloat = new DevExpress.Utils.PointFloat(17F, 1643F);
             this.xrNodeTitleLabel.Name = "xrNodeTitleLabel";
             this.xrNodeTitleLabel.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -599,7 +599,7 @@ namespace MedGemAnalyzer.Reports {
             // 
             this.xrLine3.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.xrLine3.BorderWidth = 1F;
-            this.xrLine3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(89)))), ((int)(((byte)(91)))));
+            this.xrLine3.ForeColor = System.Drawing.Color.FromArgb(88, 89, 91);
             this.xrLine3.LocationFloat = new DevExpress.Utils.PointFloat(20F, 1610F);
             this.xrLine3.Name = "xrLine3";
             this.xrLine3.SizeF = new System.Drawing.SizeF(800F, 8F);
@@ -609,9 +609,9 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xr1stLeftTable
             // 
-            this.xr1stLeftTable.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(132)))), ((int)(((byte)(187)))));
+            this.xr1stLeftTable.BorderColor = System.Drawing.Color.FromArgb(90, 132, 187);
             this.xr1stLeftTable.Borders = DevExpress.XtraPrinting.BorderSide.All;
-            this.xr1stLeftTable.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(115)))), ((int)(((byte)(143)))));
+            this.xr1stLeftTable.ForeColor = System.Drawing.Color.FromArgb(143, 115, 143);
             this.xr1stLeftTable.LocationFloat = new DevExpress.Utils.PointFloat(20F, 65F);
             this.xr1stLeftTable.Name = "xr1stLeftTable";
             this.xr1stLeftTable.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
@@ -651,7 +651,7 @@ namespace MedGemAnalyzer.Reports {
             this.xrTableCell7.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.xrKeysToSuccessLabel,
             this.xr1stKeysToSuccessRichText});
-            this.xrTableCell7.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(115)))), ((int)(((byte)(143)))));
+            this.xrTableCell7.ForeColor = System.Drawing.Color.FromArgb(143, 115, 143);
             this.xrTableCell7.Name = "xrTableCell7";
             this.xrTableCell7.StylePriority.UseForeColor = false;
             this.xrTableCell7.Weight = 3.9099999999999997D;
@@ -659,8 +659,8 @@ namespace MedGemAnalyzer.Reports {
             // xrKeysToSuccessLabel
             // 
             this.xrKeysToSuccessLabel.Borders = DevExpress.XtraPrinting.BorderSide.None;
-            this.xrKeysToSuccessLabel.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrKeysToSuccessLabel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(60)))), ((int)(((byte)(116)))));
+            this.xrKeysToSuccessLabel.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.xrKeysToSuccessLabel.ForeColor = System.Drawing.Color.FromArgb(54, 60, 116);
             this.xrKeysToSuccessLabel.LocationFloat = new DevExpress.Utils.PointFloat(14F, 7F);
             this.xrKeysToSuccessLabel.Name = "xrKeysToSuccessLabel";
             this.xrKeysToSuccessLabel.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 96F);
@@ -675,8 +675,8 @@ namespace MedGemAnalyzer.Reports {
             // xr1stKeysToSuccessRichText
             // 
             this.xr1stKeysToSuccessRichText.Borders = DevExpress.XtraPrinting.BorderSide.None;
-            this.xr1stKeysToSuccessRichText.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xr1stKeysToSuccessRichText.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(89)))), ((int)(((byte)(91)))));
+            this.xr1stKeysToSuccessRichText.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.xr1stKeysToSuccessRichText.ForeColor = System.Drawing.Color.FromArgb(88, 89, 91);
             this.xr1stKeysToSuccessRichText.LocationFloat = new DevExpress.Utils.PointFloat(14F, 24F);
             this.xr1stKeysToSuccessRichText.Name = "xr1stKeysToSuccessRichText";
             this.xr1stKeysToSuccessRichText.SerializableRtfString = resources.GetString("xr1stKeysToSuccessRichText.SerializableRtfString");
@@ -703,10 +703,10 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xrNextAppTable
             // 
-            this.xrNextAppTable.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(60)))), ((int)(((byte)(116)))));
+            this.xrNextAppTable.BorderColor = System.Drawing.Color.FromArgb(54, 60, 116);
             this.xrNextAppTable.Borders = DevExpress.XtraPrinting.BorderSide.None;
-            this.xrNextAppTable.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrNextAppTable.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(115)))), ((int)(((byte)(143)))));
+            this.xrNextAppTable.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.xrNextAppTable.ForeColor = System.Drawing.Color.FromArgb(143, 115, 143);
             this.xrNextAppTable.LocationFloat = new DevExpress.Utils.PointFloat(12F, 67F);
             this.xrNextAppTable.Name = "xrNextAppTable";
             this.xrNextAppTable.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
@@ -730,7 +730,7 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xrTableCell10
             // 
-            this.xrTableCell10.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(60)))), ((int)(((byte)(116)))));
+            this.xrTableCell10.ForeColor = System.Drawing.Color.FromArgb(54, 60, 116);
             this.xrTableCell10.Name = "xrTableCell10";
             this.xrTableCell10.StylePriority.UseForeColor = false;
             this.xrTableCell10.StylePriority.UseTextAlignment = false;
@@ -740,9 +740,9 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xrNextAppDateValueCell
             // 
-            this.xrNextAppDateValueCell.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(115)))), ((int)(((byte)(143)))));
+            this.xrNextAppDateValueCell.BorderColor = System.Drawing.Color.FromArgb(143, 115, 143);
             this.xrNextAppDateValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrNextAppDateValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrNextAppDateValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrNextAppDateValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrNextAppDateValueCell.Name = "xrNextAppDateValueCell";
             this.xrNextAppDateValueCell.StylePriority.UseBorderColor = false;
@@ -762,7 +762,7 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xrTableCell9
             // 
-            this.xrTableCell9.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(60)))), ((int)(((byte)(116)))));
+            this.xrTableCell9.ForeColor = System.Drawing.Color.FromArgb(54, 60, 116);
             this.xrTableCell9.Name = "xrTableCell9";
             this.xrTableCell9.StylePriority.UseForeColor = false;
             this.xrTableCell9.StylePriority.UseTextAlignment = false;
@@ -772,9 +772,9 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xrNextAppTimeValueCell
             // 
-            this.xrNextAppTimeValueCell.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(143)))), ((int)(((byte)(115)))), ((int)(((byte)(143)))));
+            this.xrNextAppTimeValueCell.BorderColor = System.Drawing.Color.FromArgb(143, 115, 143);
             this.xrNextAppTimeValueCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrNextAppTimeValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrNextAppTimeValueCell.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrNextAppTimeValueCell.ForeColor = System.Drawing.Color.Black;
             this.xrNextAppTimeValueCell.Name = "xrNextAppTimeValueCell";
             this.xrNextAppTimeValueCell.StylePriority.UseBorderColor = false;
@@ -787,7 +787,7 @@ namespace MedGemAnalyzer.Reports {
             // xr1stNextAppointmentRichText
             // 
             this.xr1stNextAppointmentRichText.Borders = DevExpress.XtraPrinting.BorderSide.None;
-            this.xr1stNextAppointmentRichText.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xr1stNextAppointmentRichText.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xr1stNextAppointmentRichText.LocationFloat = new DevExpress.Utils.PointFloat(14F, 17F);
             this.xr1stNextAppointmentRichText.Name = "xr1stNextAppointmentRichText";
             this.xr1stNextAppointmentRichText.SerializableRtfString = resources.GetString("xr1stNextAppointmentRichText.SerializableRtfString");
@@ -812,7 +812,7 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xrTableCell3
             // 
-            this.xrTableCell3.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(179)))), ((int)(((byte)(199)))), ((int)(((byte)(213)))));
+            this.xrTableCell3.BorderColor = System.Drawing.Color.FromArgb(179, 199, 213);
             this.xrTableCell3.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.xrLabel12,
             this.xr1stRmrInfoTable,
@@ -825,8 +825,8 @@ namespace MedGemAnalyzer.Reports {
             // xrLabel12
             // 
             this.xrLabel12.Borders = DevExpress.XtraPrinting.BorderSide.None;
-            this.xrLabel12.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrLabel12.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(60)))), ((int)(((byte)(116)))));
+            this.xrLabel12.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.xrLabel12.ForeColor = System.Drawing.Color.FromArgb(54, 60, 116);
             this.xrLabel12.LocationFloat = new DevExpress.Utils.PointFloat(14F, 2F);
             this.xrLabel12.Name = "xrLabel12";
             this.xrLabel12.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 96F);
@@ -838,9 +838,9 @@ namespace MedGemAnalyzer.Reports {
             // 
             // xr1stRmrInfoTable
             // 
-            this.xr1stRmrInfoTable.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(90)))), ((int)(((byte)(132)))), ((int)(((byte)(187)))));
+            this.xr1stRmrInfoTable.BorderColor = System.Drawing.Color.FromArgb(90, 132, 187);
             this.xr1stRmrInfoTable.Borders = DevExpress.XtraPrinting.BorderSide.None;
-            this.xr1stRmrInfoTable.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xr1stRmrInfoTable.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.xr1stRmrInfoTable.ForeColor = System.Drawing.Color.Black;
             this.xr1stRmrInfoTable.LocationFloat = new DevExpress.Utils.PointFloat(12F, 275F);
         }

@@ -10,7 +10,7 @@ namespace MedGemAnalyzer.Reports {
         private void InitializeComponentPart5() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MedGemProfileReport));
             this.xrRateOfWeightChangeCell.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.xrRateOfWeightChangeCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrRateOfWeightChangeCell.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.xrRateOfWeightChangeCell.ForeColor = System.Drawing.Color.Black;
             this.xrRateOfWeightChangeCell.Name = "xrRateOfWeightChangeCell";
             this.xrRateOfWeightChangeCell.StylePriority.UseBorders = false;
@@ -45,7 +45,7 @@ namespace MedGemAnalyzer.Reports {
             // 
             this.xrLine10.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.xrLine10.BorderWidth = 1F;
-            this.xrLine10.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(89)))), ((int)(((byte)(91)))));
+            this.xrLine10.ForeColor = System.Drawing.Color.FromArgb(88, 89, 91);
             this.xrLine10.LocationFloat = new DevExpress.Utils.PointFloat(17F, 4125F);
             this.xrLine10.Name = "xrLine10";
             this.xrLine10.SizeF = new System.Drawing.SizeF(800F, 8F);
