@@ -1,5 +1,4 @@
 using DevExpress.XtraReports.UI;
-using Microsoft.Windows.ApplicationModel.Resources;
 
 namespace MedGemAnalyzer.Reports;
 
