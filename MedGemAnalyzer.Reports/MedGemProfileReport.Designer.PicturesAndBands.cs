@@ -5,7 +5,7 @@ namespace MedGemAnalyzer.Reports {
     
     public partial class MedGemProfileReport {
         /// <summary>
-        /// Six RMR bar pictures share one spot; only A starts visible.
+        /// The seven RMR bar pictures share one spot; only A is left visible here.
         /// </summary>
         private void InitializeComponentPart5() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MedGemProfileReport));

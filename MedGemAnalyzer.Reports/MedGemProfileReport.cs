@@ -425,9 +425,7 @@ public partial class MedGemProfileReport : XtraReport
 
 
 
-/// <summary>
-/// 1st page data handling
-/// </summary>
+    // 1st page data handling
     // The client name to be displayed on the report.
     public string ClientName
     {
@@ -525,9 +523,7 @@ public partial class MedGemProfileReport : XtraReport
         // The value is assigned through Text on a rich text control.
         set => xrNoteContentLabel.Text = value;
     }
-    /// <summary>
-    /// Client info table 
-    /// </summary>
+    // Client info table
 
     public string BirthDate
     {
